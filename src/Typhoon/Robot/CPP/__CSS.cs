@@ -1,0 +1,4 @@
+namespace ProConOS_eCLR {
+    public struct __CSS {
+    }
+}
